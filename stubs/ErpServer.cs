@@ -42,19 +42,20 @@ namespace OpenWorld.Adapter.BdeImpl
 		internal BusinessDataEntity Show(BdeManager manager, BusinessDataEntity bde)
 		{
 			lock (this)
-				return fill(manager._createBde(), find(manager, bde));
+				return fill(manager._createBde(), find(objectOf(manager), new Keys(manager), bde));
 		}
 
 		internal void Change(BdeManager manager, BusinessDataEntity bde)
 		{
 			lock (this)
 			{
-				// merged into a copy, so that a refused change leaves the stored entity as it was
-				BusinessDataEntity changed = fill(manager._createBde(), find(manager, bde));
+				BusinessObject bo = objectOf(manager);
 				Keys keys = new Keys(manager);
+				// merged into a copy, so that a refused change leaves the stored entity as it was
+				BusinessDataEntity changed = fill(manager._createBde(), find(bo, keys, bde));
 				merge(changed, bde, keys, bde._name);
-				objectOf(manager).Entities[keys.Of(bde)] = changed;
-				publish(manager, objectOf(manager), "Change", changed);
+				bo.Entities[keys.Of(bde)] = changed;
+				publish(manager, bo, "Change", changed);
 			}
 		}
 
@@ -80,7 +81,7 @@ namespace OpenWorld.Adapter.BdeImpl
 			{
 				BusinessObject bo = objectOf(manager);
 				Keys keys = new Keys(manager);
-				BusinessDataEntity stored = find(manager, bde);
+				BusinessDataEntity stored = find(bo, keys, bde);
 				string key = keys.Of(bde);
 				int references;
 				if (bo.References.TryGetValue(key, out references) && references > 0)
@@ -101,7 +102,7 @@ namespace OpenWorld.Adapter.BdeImpl
 				switch (method)
 				{
 					case "CreateRef":
-						find(manager, bde);
+						find(bo, keys, bde);
 						bo.References.TryGetValue(key, out references);
 						bo.References[key] = references + 1;
 						break;
@@ -138,12 +139,11 @@ namespace OpenWorld.Adapter.BdeImpl
 			return bo;
 		}
 
-		private BusinessDataEntity find(BdeManager manager, BusinessDataEntity bde)
+		private static BusinessDataEntity find(BusinessObject bo, Keys keys, BusinessDataEntity bde)
 		{
-			Keys keys = new Keys(manager);
 			string key = keys.Of(bde);
 			BusinessDataEntity stored;
-			if (key == null || !objectOf(manager).Entities.TryGetValue(key, out stored))
+			if (key == null || !bo.Entities.TryGetValue(key, out stored))
 				throw refused(keys.PathOf(bde) + " " + key + " is unknown");
 			return stored;
 		}
