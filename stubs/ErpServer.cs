@@ -115,7 +115,8 @@ namespace OpenWorld.Adapter.BdeImpl
 						check(bde, bde._name);
 						break;
 					case "SubscribeEvent":
-						bo.Subscribers.Add((IPublishControl)bde);
+						if (!bo.Subscribers.Contains((IPublishControl)bde))
+							bo.Subscribers.Add((IPublishControl)bde);
 						break;
 					case "UnSubscribeEvent":
 						if (!bo.Subscribers.Remove((IPublishControl)bde))

@@ -138,6 +138,7 @@ public class ManagerTests
 	{
 		PublishControl control = new PublishControl();
 		manager.SubscribeEvent(control);
+		manager.SubscribeEvent(control);
 		manager.Create(new Item_v3("EVENT-1"));
 		Item_v3 change = new Item_v3("EVENT-1");
 		change.SetDescription("Changed");
