@@ -402,7 +402,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEANCode()
 	{
-		return (string)getStringValue( EANCODE_INDEX );
+		return getStringValue( EANCODE_INDEX );
 	}
 
 	public void SetEANCode( string value )
@@ -422,7 +422,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetAssayedItemIndicator()
 	{
-		return (string)getStringValue( ASSAYEDITEMINDICATOR_INDEX );
+		return getStringValue( ASSAYEDITEMINDICATOR_INDEX );
 	}
 
 	public void SetAssayedItemIndicator( string value )
@@ -442,7 +442,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetBaseUOM()
 	{
-		return (string)getStringValue( BASEUOM_INDEX );
+		return getStringValue( BASEUOM_INDEX );
 	}
 
 	public void SetBaseUOM( string value )
@@ -462,7 +462,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetBaseUOMDescription()
 	{
-		return (string)getStringValue( BASEUOMDESCRIPTION_INDEX );
+		return getStringValue( BASEUOMDESCRIPTION_INDEX );
 	}
 
 	public void SetBaseUOMDescription( string value )
@@ -482,7 +482,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetBlanketAgreement()
 	{
-		return (string)getStringValue( BLANKETAGREEMENT_INDEX );
+		return getStringValue( BLANKETAGREEMENT_INDEX );
 	}
 
 	public void SetBlanketAgreement( string value )
@@ -502,7 +502,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCarrier()
 	{
-		return (string)getStringValue( CARRIER_INDEX );
+		return getStringValue( CARRIER_INDEX );
 	}
 
 	public void SetCarrier( string value )
@@ -522,7 +522,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCarrierDescription()
 	{
-		return (string)getStringValue( CARRIERDESCRIPTION_INDEX );
+		return getStringValue( CARRIERDESCRIPTION_INDEX );
 	}
 
 	public void SetCarrierDescription( string value )
@@ -542,7 +542,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCombinationCode()
 	{
-		return (string)getStringValue( COMBINATIONCODE_INDEX );
+		return getStringValue( COMBINATIONCODE_INDEX );
 	}
 
 	public void SetCombinationCode( string value )
@@ -562,7 +562,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCombinationCodeDescription()
 	{
-		return (string)getStringValue( COMBINATIONCODEDESCRIPTION_INDEX );
+		return getStringValue( COMBINATIONCODEDESCRIPTION_INDEX );
 	}
 
 	public void SetCombinationCodeDescription( string value )
@@ -582,7 +582,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetConfigurationControlledIndicator()
 	{
-		return (string)getStringValue( CONFIGURATIONCONTROLLEDINDICATOR_INDEX );
+		return getStringValue( CONFIGURATIONCONTROLLEDINDICATOR_INDEX );
 	}
 
 	public void SetConfigurationControlledIndicator( string value )
@@ -602,7 +602,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetConsignmentPriorityIndicator()
 	{
-		return (string)getStringValue( CONSIGNMENTPRIORITYINDICATOR_INDEX );
+		return getStringValue( CONSIGNMENTPRIORITYINDICATOR_INDEX );
 	}
 
 	public void SetConsignmentPriorityIndicator( string value )
@@ -622,7 +622,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetContractDiscountScheme()
 	{
-		return (string)getStringValue( CONTRACTDISCOUNTSCHEME_INDEX );
+		return getStringValue( CONTRACTDISCOUNTSCHEME_INDEX );
 	}
 
 	public void SetContractDiscountScheme( string value )
@@ -642,7 +642,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetContractDiscountSchemeDescription()
 	{
-		return (string)getStringValue( CONTRACTDISCOUNTSCHEMEDESCRIPTION_INDEX );
+		return getStringValue( CONTRACTDISCOUNTSCHEMEDESCRIPTION_INDEX );
 	}
 
 	public void SetContractDiscountSchemeDescription( string value )
@@ -662,7 +662,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInItemCurrencyCurrency()
 	{
-		return (string)getStringValue( COSTPRICEINITEMCURRENCYCURRENCY_INDEX );
+		return getStringValue( COSTPRICEINITEMCURRENCYCURRENCY_INDEX );
 	}
 
 	public void SetCostPriceInItemCurrencyCurrency( string value )
@@ -682,7 +682,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInItemCurrencyCurrencyDesc()
 	{
-		return (string)getStringValue( COSTPRICEINITEMCURRENCYCURRENCYDESC_INDEX );
+		return getStringValue( COSTPRICEINITEMCURRENCYCURRENCYDESC_INDEX );
 	}
 
 	public void SetCostPriceInItemCurrencyCurrencyDesc( string value )
@@ -702,7 +702,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInItemCurrencyUOM()
 	{
-		return (string)getStringValue( COSTPRICEINITEMCURRENCYUOM_INDEX );
+		return getStringValue( COSTPRICEINITEMCURRENCYUOM_INDEX );
 	}
 
 	public void SetCostPriceInItemCurrencyUOM( string value )
@@ -742,7 +742,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRefCurrencyCurrency()
 	{
-		return (string)getStringValue( COSTPRICEINREFCURRENCYCURRENCY_INDEX );
+		return getStringValue( COSTPRICEINREFCURRENCYCURRENCY_INDEX );
 	}
 
 	public void SetCostPriceInRefCurrencyCurrency( string value )
@@ -762,7 +762,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRefCurrencyCurrencyDesc()
 	{
-		return (string)getStringValue( COSTPRICEINREFCURRENCYCURRENCYDESC_INDEX );
+		return getStringValue( COSTPRICEINREFCURRENCYCURRENCYDESC_INDEX );
 	}
 
 	public void SetCostPriceInRefCurrencyCurrencyDesc( string value )
@@ -782,7 +782,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRefCurrencyUOM()
 	{
-		return (string)getStringValue( COSTPRICEINREFCURRENCYUOM_INDEX );
+		return getStringValue( COSTPRICEINREFCURRENCYUOM_INDEX );
 	}
 
 	public void SetCostPriceInRefCurrencyUOM( string value )
@@ -822,7 +822,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency1Currency()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY1CURRENCY_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY1CURRENCY_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency1Currency( string value )
@@ -842,7 +842,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency1CurrencyDesc()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY1CURRENCYDESC_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY1CURRENCYDESC_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency1CurrencyDesc( string value )
@@ -862,7 +862,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency1UOM()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY1UOM_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY1UOM_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency1UOM( string value )
@@ -902,7 +902,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency2Currency()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY2CURRENCY_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY2CURRENCY_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency2Currency( string value )
@@ -922,7 +922,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency2CurrencyDesc()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY2CURRENCYDESC_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY2CURRENCYDESC_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency2CurrencyDesc( string value )
@@ -942,7 +942,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCostPriceInRepCurrency2UOM()
 	{
-		return (string)getStringValue( COSTPRICEINREPCURRENCY2UOM_INDEX );
+		return getStringValue( COSTPRICEINREPCURRENCY2UOM_INDEX );
 	}
 
 	public void SetCostPriceInRepCurrency2UOM( string value )
@@ -982,7 +982,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCountryOfOrigin()
 	{
-		return (string)getStringValue( COUNTRYOFORIGIN_INDEX );
+		return getStringValue( COUNTRYOFORIGIN_INDEX );
 	}
 
 	public void SetCountryOfOrigin( string value )
@@ -1002,7 +1002,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCountryOfOriginDescription()
 	{
-		return (string)getStringValue( COUNTRYOFORIGINDESCRIPTION_INDEX );
+		return getStringValue( COUNTRYOFORIGINDESCRIPTION_INDEX );
 	}
 
 	public void SetCountryOfOriginDescription( string value )
@@ -1022,7 +1022,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetCoveredByContract()
 	{
-		return (string)getStringValue( COVEREDBYCONTRACT_INDEX );
+		return getStringValue( COVEREDBYCONTRACT_INDEX );
 	}
 
 	public void SetCoveredByContract( string value )
@@ -1042,7 +1042,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultBOMBatchSizeQuantityUOM()
 	{
-		return (string)getStringValue( DEFAULTBOMBATCHSIZEQUANTITYUOM_INDEX );
+		return getStringValue( DEFAULTBOMBATCHSIZEQUANTITYUOM_INDEX );
 	}
 
 	public void SetDefaultBOMBatchSizeQuantityUOM( string value )
@@ -1102,7 +1102,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultMaximumInventoryLevelUOM()
 	{
-		return (string)getStringValue( DEFAULTMAXIMUMINVENTORYLEVELUOM_INDEX );
+		return getStringValue( DEFAULTMAXIMUMINVENTORYLEVELUOM_INDEX );
 	}
 
 	public void SetDefaultMaximumInventoryLevelUOM( string value )
@@ -1142,7 +1142,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultMaximumLotSizeUOM()
 	{
-		return (string)getStringValue( DEFAULTMAXIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( DEFAULTMAXIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetDefaultMaximumLotSizeUOM( string value )
@@ -1182,7 +1182,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultMinimumLotSizeUOM()
 	{
-		return (string)getStringValue( DEFAULTMINIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( DEFAULTMINIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetDefaultMinimumLotSizeUOM( string value )
@@ -1222,7 +1222,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultMinimumOrderInterval()
 	{
-		return (string)getStringValue( DEFAULTMINIMUMORDERINTERVAL_INDEX );
+		return getStringValue( DEFAULTMINIMUMORDERINTERVAL_INDEX );
 	}
 
 	public void SetDefaultMinimumOrderInterval( string value )
@@ -1242,7 +1242,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultOrderingFillToMaximumInventory()
 	{
-		return (string)getStringValue( DEFAULTORDERINGFILLTOMAXIMUMINVENTORY_INDEX );
+		return getStringValue( DEFAULTORDERINGFILLTOMAXIMUMINVENTORY_INDEX );
 	}
 
 	public void SetDefaultOrderingFillToMaximumInventory( string value )
@@ -1262,7 +1262,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultReorderPointUOM()
 	{
-		return (string)getStringValue( DEFAULTREORDERPOINTUOM_INDEX );
+		return getStringValue( DEFAULTREORDERPOINTUOM_INDEX );
 	}
 
 	public void SetDefaultReorderPointUOM( string value )
@@ -1302,7 +1302,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultRoutingBatchSizeQuantityUOM()
 	{
-		return (string)getStringValue( DEFAULTROUTINGBATCHSIZEQUANTITYUOM_INDEX );
+		return getStringValue( DEFAULTROUTINGBATCHSIZEQUANTITYUOM_INDEX );
 	}
 
 	public void SetDefaultRoutingBatchSizeQuantityUOM( string value )
@@ -1342,7 +1342,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultSafetyStockUOM()
 	{
-		return (string)getStringValue( DEFAULTSAFETYSTOCKUOM_INDEX );
+		return getStringValue( DEFAULTSAFETYSTOCKUOM_INDEX );
 	}
 
 	public void SetDefaultSafetyStockUOM( string value )
@@ -1382,7 +1382,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultSafetyTime()
 	{
-		return (string)getStringValue( DEFAULTSAFETYTIME_INDEX );
+		return getStringValue( DEFAULTSAFETYTIME_INDEX );
 	}
 
 	public void SetDefaultSafetyTime( string value )
@@ -1402,7 +1402,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultWarehouse()
 	{
-		return (string)getStringValue( DEFAULTWAREHOUSE_INDEX );
+		return getStringValue( DEFAULTWAREHOUSE_INDEX );
 	}
 
 	public void SetDefaultWarehouse( string value )
@@ -1422,7 +1422,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDefaultWarehouseDescription()
 	{
-		return (string)getStringValue( DEFAULTWAREHOUSEDESCRIPTION_INDEX );
+		return getStringValue( DEFAULTWAREHOUSEDESCRIPTION_INDEX );
 	}
 
 	public void SetDefaultWarehouseDescription( string value )
@@ -1442,7 +1442,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDeliveryType()
 	{
-		return (string)getStringValue( DELIVERYTYPE_INDEX );
+		return getStringValue( DELIVERYTYPE_INDEX );
 	}
 
 	public void SetDeliveryType( string value )
@@ -1462,7 +1462,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDeliveryTypeShopMaintenance()
 	{
-		return (string)getStringValue( DELIVERYTYPESHOPMAINTENANCE_INDEX );
+		return getStringValue( DELIVERYTYPESHOPMAINTENANCE_INDEX );
 	}
 
 	public void SetDeliveryTypeShopMaintenance( string value )
@@ -1502,7 +1502,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDepthUOM()
 	{
-		return (string)getStringValue( DEPTHUOM_INDEX );
+		return getStringValue( DEPTHUOM_INDEX );
 	}
 
 	public void SetDepthUOM( string value )
@@ -1522,7 +1522,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDerivedFromItem()
 	{
-		return (string)getStringValue( DERIVEDFROMITEM_INDEX );
+		return getStringValue( DERIVEDFROMITEM_INDEX );
 	}
 
 	public void SetDerivedFromItem( string value )
@@ -1542,7 +1542,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetDescription()
 	{
-		return (string)getStringValue( DESCRIPTION_INDEX );
+		return getStringValue( DESCRIPTION_INDEX );
 	}
 
 	public void SetDescription( string value )
@@ -1562,7 +1562,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEnvironmentalCompliance()
 	{
-		return (string)getStringValue( ENVIRONMENTALCOMPLIANCE_INDEX );
+		return getStringValue( ENVIRONMENTALCOMPLIANCE_INDEX );
 	}
 
 	public void SetEnvironmentalCompliance( string value )
@@ -1582,7 +1582,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstCostPriceInItemCurInSalesUOMCurDesc()
 	{
-		return (string)getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMCURDESC_INDEX );
+		return getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMCURDESC_INDEX );
 	}
 
 	public void SetEstCostPriceInItemCurInSalesUOMCurDesc( string value )
@@ -1602,7 +1602,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstCostPriceInItemCurInSalesUOMCurrency()
 	{
-		return (string)getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMCURRENCY_INDEX );
+		return getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMCURRENCY_INDEX );
 	}
 
 	public void SetEstCostPriceInItemCurInSalesUOMCurrency( string value )
@@ -1622,7 +1622,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstCostPriceInItemCurInSalesUOMUOM()
 	{
-		return (string)getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMUOM_INDEX );
+		return getStringValue( ESTCOSTPRICEINITEMCURINSALESUOMUOM_INDEX );
 	}
 
 	public void SetEstCostPriceInItemCurInSalesUOMUOM( string value )
@@ -1662,7 +1662,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInItemCurrencyCurDesc()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYCURDESC_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYCURDESC_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInItemCurrencyCurDesc( string value )
@@ -1682,7 +1682,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInItemCurrencyCurrency()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYCURRENCY_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYCURRENCY_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInItemCurrencyCurrency( string value )
@@ -1702,7 +1702,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInItemCurrencyUOM()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYUOM_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINITEMCURRENCYUOM_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInItemCurrencyUOM( string value )
@@ -1742,7 +1742,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRefCurrencyCurDesc()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYCURDESC_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYCURDESC_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRefCurrencyCurDesc( string value )
@@ -1762,7 +1762,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRefCurrencyCurrency()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYCURRENCY_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYCURRENCY_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRefCurrencyCurrency( string value )
@@ -1782,7 +1782,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRefCurrencyUOM()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYUOM_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREFCURRENCYUOM_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRefCurrencyUOM( string value )
@@ -1822,7 +1822,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency1CurDesc()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1CURDESC_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1CURDESC_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency1CurDesc( string value )
@@ -1842,7 +1842,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency1Currency()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1CURRENCY_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1CURRENCY_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency1Currency( string value )
@@ -1862,7 +1862,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency1UOM()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1UOM_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY1UOM_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency1UOM( string value )
@@ -1902,7 +1902,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency2CurDesc()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2CURDESC_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2CURDESC_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency2CurDesc( string value )
@@ -1922,7 +1922,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency2Currency()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2CURRENCY_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2CURRENCY_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency2Currency( string value )
@@ -1942,7 +1942,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetEstimatedCostPriceInRepCurrency2UOM()
 	{
-		return (string)getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2UOM_INDEX );
+		return getStringValue( ESTIMATEDCOSTPRICEINREPCURRENCY2UOM_INDEX );
 	}
 
 	public void SetEstimatedCostPriceInRepCurrency2UOM( string value )
@@ -2002,7 +2002,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightClass()
 	{
-		return (string)getStringValue( FREIGHTCLASS_INDEX );
+		return getStringValue( FREIGHTCLASS_INDEX );
 	}
 
 	public void SetFreightClass( string value )
@@ -2022,7 +2022,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightClassDescription()
 	{
-		return (string)getStringValue( FREIGHTCLASSDESCRIPTION_INDEX );
+		return getStringValue( FREIGHTCLASSDESCRIPTION_INDEX );
 	}
 
 	public void SetFreightClassDescription( string value )
@@ -2042,7 +2042,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightDepthUOM()
 	{
-		return (string)getStringValue( FREIGHTDEPTHUOM_INDEX );
+		return getStringValue( FREIGHTDEPTHUOM_INDEX );
 	}
 
 	public void SetFreightDepthUOM( string value )
@@ -2082,7 +2082,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightFloorSpaceUOM()
 	{
-		return (string)getStringValue( FREIGHTFLOORSPACEUOM_INDEX );
+		return getStringValue( FREIGHTFLOORSPACEUOM_INDEX );
 	}
 
 	public void SetFreightFloorSpaceUOM( string value )
@@ -2122,7 +2122,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightHeightUOM()
 	{
-		return (string)getStringValue( FREIGHTHEIGHTUOM_INDEX );
+		return getStringValue( FREIGHTHEIGHTUOM_INDEX );
 	}
 
 	public void SetFreightHeightUOM( string value )
@@ -2162,7 +2162,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightServiceLevel()
 	{
-		return (string)getStringValue( FREIGHTSERVICELEVEL_INDEX );
+		return getStringValue( FREIGHTSERVICELEVEL_INDEX );
 	}
 
 	public void SetFreightServiceLevel( string value )
@@ -2182,7 +2182,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightServiceLevelDescription()
 	{
-		return (string)getStringValue( FREIGHTSERVICELEVELDESCRIPTION_INDEX );
+		return getStringValue( FREIGHTSERVICELEVELDESCRIPTION_INDEX );
 	}
 
 	public void SetFreightServiceLevelDescription( string value )
@@ -2202,7 +2202,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightVolumeUOM()
 	{
-		return (string)getStringValue( FREIGHTVOLUMEUOM_INDEX );
+		return getStringValue( FREIGHTVOLUMEUOM_INDEX );
 	}
 
 	public void SetFreightVolumeUOM( string value )
@@ -2242,7 +2242,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightWeightUOM()
 	{
-		return (string)getStringValue( FREIGHTWEIGHTUOM_INDEX );
+		return getStringValue( FREIGHTWEIGHTUOM_INDEX );
 	}
 
 	public void SetFreightWeightUOM( string value )
@@ -2282,7 +2282,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetFreightWidthUOM()
 	{
-		return (string)getStringValue( FREIGHTWIDTHUOM_INDEX );
+		return getStringValue( FREIGHTWIDTHUOM_INDEX );
 	}
 
 	public void SetFreightWidthUOM( string value )
@@ -2322,7 +2322,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetGeneralSearchKey1()
 	{
-		return (string)getStringValue( GENERALSEARCHKEY1_INDEX );
+		return getStringValue( GENERALSEARCHKEY1_INDEX );
 	}
 
 	public void SetGeneralSearchKey1( string value )
@@ -2342,7 +2342,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetGeneralSearchKey2()
 	{
-		return (string)getStringValue( GENERALSEARCHKEY2_INDEX );
+		return getStringValue( GENERALSEARCHKEY2_INDEX );
 	}
 
 	public void SetGeneralSearchKey2( string value )
@@ -2362,7 +2362,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetHandlingUnitIndicator()
 	{
-		return (string)getStringValue( HANDLINGUNITINDICATOR_INDEX );
+		return getStringValue( HANDLINGUNITINDICATOR_INDEX );
 	}
 
 	public void SetHandlingUnitIndicator( string value )
@@ -2382,7 +2382,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetHandlingUnitVersionControlIndicator()
 	{
-		return (string)getStringValue( HANDLINGUNITVERSIONCONTROLINDICATOR_INDEX );
+		return getStringValue( HANDLINGUNITVERSIONCONTROLINDICATOR_INDEX );
 	}
 
 	public void SetHandlingUnitVersionControlIndicator( string value )
@@ -2402,7 +2402,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetHazardousMaterialIndicator()
 	{
-		return (string)getStringValue( HAZARDOUSMATERIALINDICATOR_INDEX );
+		return getStringValue( HAZARDOUSMATERIALINDICATOR_INDEX );
 	}
 
 	public void SetHazardousMaterialIndicator( string value )
@@ -2422,7 +2422,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetHazardousMaterialRiskClass()
 	{
-		return (string)getStringValue( HAZARDOUSMATERIALRISKCLASS_INDEX );
+		return getStringValue( HAZARDOUSMATERIALRISKCLASS_INDEX );
 	}
 
 	public void SetHazardousMaterialRiskClass( string value )
@@ -2462,7 +2462,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetHeightUOM()
 	{
-		return (string)getStringValue( HEIGHTUOM_INDEX );
+		return getStringValue( HEIGHTUOM_INDEX );
 	}
 
 	public void SetHeightUOM( string value )
@@ -2482,7 +2482,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetInstallationGroup()
 	{
-		return (string)getStringValue( INSTALLATIONGROUP_INDEX );
+		return getStringValue( INSTALLATIONGROUP_INDEX );
 	}
 
 	public void SetInstallationGroup( string value )
@@ -2502,7 +2502,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetInstallationGroupDescription()
 	{
-		return (string)getStringValue( INSTALLATIONGROUPDESCRIPTION_INDEX );
+		return getStringValue( INSTALLATIONGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetInstallationGroupDescription( string value )
@@ -2522,7 +2522,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemCode()
 	{
-		return (string)getStringValue( ITEMCODE_INDEX );
+		return getStringValue( ITEMCODE_INDEX );
 	}
 
 	private void setItemCode( string value )
@@ -2532,7 +2532,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemGroup()
 	{
-		return (string)getStringValue( ITEMGROUP_INDEX );
+		return getStringValue( ITEMGROUP_INDEX );
 	}
 
 	public void SetItemGroup( string value )
@@ -2552,7 +2552,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemGroupDescription()
 	{
-		return (string)getStringValue( ITEMGROUPDESCRIPTION_INDEX );
+		return getStringValue( ITEMGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetItemGroupDescription( string value )
@@ -2572,7 +2572,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemSignal()
 	{
-		return (string)getStringValue( ITEMSIGNAL_INDEX );
+		return getStringValue( ITEMSIGNAL_INDEX );
 	}
 
 	public void SetItemSignal( string value )
@@ -2592,7 +2592,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemSignalDescription()
 	{
-		return (string)getStringValue( ITEMSIGNALDESCRIPTION_INDEX );
+		return getStringValue( ITEMSIGNALDESCRIPTION_INDEX );
 	}
 
 	public void SetItemSignalDescription( string value )
@@ -2612,7 +2612,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetItemType()
 	{
-		return (string)getStringValue( ITEMTYPE_INDEX );
+		return getStringValue( ITEMTYPE_INDEX );
 	}
 
 	public void SetItemType( string value )
@@ -2672,7 +2672,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetLifeCycle()
 	{
-		return (string)getStringValue( LIFECYCLE_INDEX );
+		return getStringValue( LIFECYCLE_INDEX );
 	}
 
 	public void SetLifeCycle( string value )
@@ -2692,7 +2692,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetLocationControlIndicator()
 	{
-		return (string)getStringValue( LOCATIONCONTROLINDICATOR_INDEX );
+		return getStringValue( LOCATIONCONTROLINDICATOR_INDEX );
 	}
 
 	public void SetLocationControlIndicator( string value )
@@ -2712,7 +2712,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetLocationSearchKey()
 	{
-		return (string)getStringValue( LOCATIONSEARCHKEY_INDEX );
+		return getStringValue( LOCATIONSEARCHKEY_INDEX );
 	}
 
 	public void SetLocationSearchKey( string value )
@@ -2732,7 +2732,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetLotControlIndicator()
 	{
-		return (string)getStringValue( LOTCONTROLINDICATOR_INDEX );
+		return getStringValue( LOTCONTROLINDICATOR_INDEX );
 	}
 
 	public void SetLotControlIndicator( string value )
@@ -2752,7 +2752,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetLotTrackingIndicator()
 	{
-		return (string)getStringValue( LOTTRACKINGINDICATOR_INDEX );
+		return getStringValue( LOTTRACKINGINDICATOR_INDEX );
 	}
 
 	public void SetLotTrackingIndicator( string value )
@@ -2772,7 +2772,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMaintenanceCycle()
 	{
-		return (string)getStringValue( MAINTENANCECYCLE_INDEX );
+		return getStringValue( MAINTENANCECYCLE_INDEX );
 	}
 
 	public void SetMaintenanceCycle( string value )
@@ -2792,7 +2792,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetManufacturer()
 	{
-		return (string)getStringValue( MANUFACTURER_INDEX );
+		return getStringValue( MANUFACTURER_INDEX );
 	}
 
 	public void SetManufacturer( string value )
@@ -2812,7 +2812,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetManufacturerDescription()
 	{
-		return (string)getStringValue( MANUFACTURERDESCRIPTION_INDEX );
+		return getStringValue( MANUFACTURERDESCRIPTION_INDEX );
 	}
 
 	public void SetManufacturerDescription( string value )
@@ -2832,7 +2832,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMaterial()
 	{
-		return (string)getStringValue( MATERIAL_INDEX );
+		return getStringValue( MATERIAL_INDEX );
 	}
 
 	public void SetMaterial( string value )
@@ -2852,7 +2852,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMaximumInventoryUOM()
 	{
-		return (string)getStringValue( MAXIMUMINVENTORYUOM_INDEX );
+		return getStringValue( MAXIMUMINVENTORYUOM_INDEX );
 	}
 
 	public void SetMaximumInventoryUOM( string value )
@@ -2872,7 +2872,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMaximumLotSizeUOM()
 	{
-		return (string)getStringValue( MAXIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( MAXIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetMaximumLotSizeUOM( string value )
@@ -2892,7 +2892,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMeasurement()
 	{
-		return (string)getStringValue( MEASUREMENT_INDEX );
+		return getStringValue( MEASUREMENT_INDEX );
 	}
 
 	public void SetMeasurement( string value )
@@ -2912,7 +2912,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMeasurementDescription()
 	{
-		return (string)getStringValue( MEASUREMENTDESCRIPTION_INDEX );
+		return getStringValue( MEASUREMENTDESCRIPTION_INDEX );
 	}
 
 	public void SetMeasurementDescription( string value )
@@ -2932,7 +2932,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetMinimumLotSizeUOM()
 	{
-		return (string)getStringValue( MINIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( MINIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetMinimumLotSizeUOM( string value )
@@ -2952,7 +2952,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetOrderPolicy()
 	{
-		return (string)getStringValue( ORDERPOLICY_INDEX );
+		return getStringValue( ORDERPOLICY_INDEX );
 	}
 
 	public void SetOrderPolicy( string value )
@@ -2972,7 +2972,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetOrderingSystem()
 	{
-		return (string)getStringValue( ORDERINGSYSTEM_INDEX );
+		return getStringValue( ORDERINGSYSTEM_INDEX );
 	}
 
 	public void SetOrderingSystem( string value )
@@ -2992,7 +2992,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetOutboundMethod()
 	{
-		return (string)getStringValue( OUTBOUNDMETHOD_INDEX );
+		return getStringValue( OUTBOUNDMETHOD_INDEX );
 	}
 
 	public void SetOutboundMethod( string value )
@@ -3012,7 +3012,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlanLocationMaximumInventoryLevelUOM()
 	{
-		return (string)getStringValue( PLANLOCATIONMAXIMUMINVENTORYLEVELUOM_INDEX );
+		return getStringValue( PLANLOCATIONMAXIMUMINVENTORYLEVELUOM_INDEX );
 	}
 
 	public void SetPlanLocationMaximumInventoryLevelUOM( string value )
@@ -3032,7 +3032,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlanLocationMaximumLotSizeUOM()
 	{
-		return (string)getStringValue( PLANLOCATIONMAXIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( PLANLOCATIONMAXIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetPlanLocationMaximumLotSizeUOM( string value )
@@ -3052,7 +3052,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlanLocationMinimumLotSizeUOM()
 	{
-		return (string)getStringValue( PLANLOCATIONMINIMUMLOTSIZEUOM_INDEX );
+		return getStringValue( PLANLOCATIONMINIMUMLOTSIZEUOM_INDEX );
 	}
 
 	public void SetPlanLocationMinimumLotSizeUOM( string value )
@@ -3072,7 +3072,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlanLocationReorderPointUOM()
 	{
-		return (string)getStringValue( PLANLOCATIONREORDERPOINTUOM_INDEX );
+		return getStringValue( PLANLOCATIONREORDERPOINTUOM_INDEX );
 	}
 
 	public void SetPlanLocationReorderPointUOM( string value )
@@ -3092,7 +3092,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlanLocationSafetyStockUOM()
 	{
-		return (string)getStringValue( PLANLOCATIONSAFETYSTOCKUOM_INDEX );
+		return getStringValue( PLANLOCATIONSAFETYSTOCKUOM_INDEX );
 	}
 
 	public void SetPlanLocationSafetyStockUOM( string value )
@@ -3112,7 +3112,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPlannedByAPS()
 	{
-		return (string)getStringValue( PLANNEDBYAPS_INDEX );
+		return getStringValue( PLANNEDBYAPS_INDEX );
 	}
 
 	public void SetPlannedByAPS( string value )
@@ -3132,7 +3132,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPrintSerialNumberOnShipReportsIndicator()
 	{
-		return (string)getStringValue( PRINTSERIALNUMBERONSHIPREPORTSINDICATOR_INDEX );
+		return getStringValue( PRINTSERIALNUMBERONSHIPREPORTSINDICATOR_INDEX );
 	}
 
 	public void SetPrintSerialNumberOnShipReportsIndicator( string value )
@@ -3152,7 +3152,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductClass()
 	{
-		return (string)getStringValue( PRODUCTCLASS_INDEX );
+		return getStringValue( PRODUCTCLASS_INDEX );
 	}
 
 	public void SetProductClass( string value )
@@ -3172,7 +3172,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductClassDescription()
 	{
-		return (string)getStringValue( PRODUCTCLASSDESCRIPTION_INDEX );
+		return getStringValue( PRODUCTCLASSDESCRIPTION_INDEX );
 	}
 
 	public void SetProductClassDescription( string value )
@@ -3192,7 +3192,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductLine()
 	{
-		return (string)getStringValue( PRODUCTLINE_INDEX );
+		return getStringValue( PRODUCTLINE_INDEX );
 	}
 
 	public void SetProductLine( string value )
@@ -3212,7 +3212,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductLineDescription()
 	{
-		return (string)getStringValue( PRODUCTLINEDESCRIPTION_INDEX );
+		return getStringValue( PRODUCTLINEDESCRIPTION_INDEX );
 	}
 
 	public void SetProductLineDescription( string value )
@@ -3232,7 +3232,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductType()
 	{
-		return (string)getStringValue( PRODUCTTYPE_INDEX );
+		return getStringValue( PRODUCTTYPE_INDEX );
 	}
 
 	public void SetProductType( string value )
@@ -3252,7 +3252,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductTypeDescription()
 	{
-		return (string)getStringValue( PRODUCTTYPEDESCRIPTION_INDEX );
+		return getStringValue( PRODUCTTYPEDESCRIPTION_INDEX );
 	}
 
 	public void SetProductTypeDescription( string value )
@@ -3272,7 +3272,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductionLeadTime()
 	{
-		return (string)getStringValue( PRODUCTIONLEADTIME_INDEX );
+		return getStringValue( PRODUCTIONLEADTIME_INDEX );
 	}
 
 	public void SetProductionLeadTime( string value )
@@ -3292,7 +3292,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProductionSearchKey()
 	{
-		return (string)getStringValue( PRODUCTIONSEARCHKEY_INDEX );
+		return getStringValue( PRODUCTIONSEARCHKEY_INDEX );
 	}
 
 	public void SetProductionSearchKey( string value )
@@ -3312,7 +3312,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProject()
 	{
-		return (string)getStringValue( PROJECT_INDEX );
+		return getStringValue( PROJECT_INDEX );
 	}
 
 	public void SetProject( string value )
@@ -3332,7 +3332,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProjectDescription()
 	{
-		return (string)getStringValue( PROJECTDESCRIPTION_INDEX );
+		return getStringValue( PROJECTDESCRIPTION_INDEX );
 	}
 
 	public void SetProjectDescription( string value )
@@ -3372,7 +3372,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetProjectStatus()
 	{
-		return (string)getStringValue( PROJECTSTATUS_INDEX );
+		return getStringValue( PROJECTSTATUS_INDEX );
 	}
 
 	public void SetProjectStatus( string value )
@@ -3392,7 +3392,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchasePriceCurrency()
 	{
-		return (string)getStringValue( PURCHASEPRICECURRENCY_INDEX );
+		return getStringValue( PURCHASEPRICECURRENCY_INDEX );
 	}
 
 	public void SetPurchasePriceCurrency( string value )
@@ -3412,7 +3412,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchasePriceCurrencyDescription()
 	{
-		return (string)getStringValue( PURCHASEPRICECURRENCYDESCRIPTION_INDEX );
+		return getStringValue( PURCHASEPRICECURRENCYDESCRIPTION_INDEX );
 	}
 
 	public void SetPurchasePriceCurrencyDescription( string value )
@@ -3432,7 +3432,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchasePriceUOM()
 	{
-		return (string)getStringValue( PURCHASEPRICEUOM_INDEX );
+		return getStringValue( PURCHASEPRICEUOM_INDEX );
 	}
 
 	public void SetPurchasePriceUOM( string value )
@@ -3472,7 +3472,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchaseSearchKey()
 	{
-		return (string)getStringValue( PURCHASESEARCHKEY_INDEX );
+		return getStringValue( PURCHASESEARCHKEY_INDEX );
 	}
 
 	public void SetPurchaseSearchKey( string value )
@@ -3492,7 +3492,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchaseSupplyTime()
 	{
-		return (string)getStringValue( PURCHASESUPPLYTIME_INDEX );
+		return getStringValue( PURCHASESUPPLYTIME_INDEX );
 	}
 
 	public void SetPurchaseSupplyTime( string value )
@@ -3512,7 +3512,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetPurchaseUOM()
 	{
-		return (string)getStringValue( PURCHASEUOM_INDEX );
+		return getStringValue( PURCHASEUOM_INDEX );
 	}
 
 	public void SetPurchaseUOM( string value )
@@ -3532,7 +3532,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetReorderPointUOM()
 	{
-		return (string)getStringValue( REORDERPOINTUOM_INDEX );
+		return getStringValue( REORDERPOINTUOM_INDEX );
 	}
 
 	public void SetReorderPointUOM( string value )
@@ -3552,7 +3552,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetRepairWarrantyDuration()
 	{
-		return (string)getStringValue( REPAIRWARRANTYDURATION_INDEX );
+		return getStringValue( REPAIRWARRANTYDURATION_INDEX );
 	}
 
 	public void SetRepairWarrantyDuration( string value )
@@ -3572,7 +3572,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetRepairableIndicator()
 	{
-		return (string)getStringValue( REPAIRABLEINDICATOR_INDEX );
+		return getStringValue( REPAIRABLEINDICATOR_INDEX );
 	}
 
 	public void SetRepairableIndicator( string value )
@@ -3592,7 +3592,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetRevisionControlIndicator()
 	{
-		return (string)getStringValue( REVISIONCONTROLINDICATOR_INDEX );
+		return getStringValue( REVISIONCONTROLINDICATOR_INDEX );
 	}
 
 	public void SetRevisionControlIndicator( string value )
@@ -3612,7 +3612,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSafetyStockUOM()
 	{
-		return (string)getStringValue( SAFETYSTOCKUOM_INDEX );
+		return getStringValue( SAFETYSTOCKUOM_INDEX );
 	}
 
 	public void SetSafetyStockUOM( string value )
@@ -3632,7 +3632,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesCommissionGroup()
 	{
-		return (string)getStringValue( SALESCOMMISSIONGROUP_INDEX );
+		return getStringValue( SALESCOMMISSIONGROUP_INDEX );
 	}
 
 	public void SetSalesCommissionGroup( string value )
@@ -3652,7 +3652,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesCommissionGroupDescription()
 	{
-		return (string)getStringValue( SALESCOMMISSIONGROUPDESCRIPTION_INDEX );
+		return getStringValue( SALESCOMMISSIONGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetSalesCommissionGroupDescription( string value )
@@ -3672,7 +3672,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceCurrency()
 	{
-		return (string)getStringValue( SALESPRICECURRENCY_INDEX );
+		return getStringValue( SALESPRICECURRENCY_INDEX );
 	}
 
 	public void SetSalesPriceCurrency( string value )
@@ -3692,7 +3692,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceCurrencyDescription()
 	{
-		return (string)getStringValue( SALESPRICECURRENCYDESCRIPTION_INDEX );
+		return getStringValue( SALESPRICECURRENCYDESCRIPTION_INDEX );
 	}
 
 	public void SetSalesPriceCurrencyDescription( string value )
@@ -3712,7 +3712,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceInSalesUOMCurrency()
 	{
-		return (string)getStringValue( SALESPRICEINSALESUOMCURRENCY_INDEX );
+		return getStringValue( SALESPRICEINSALESUOMCURRENCY_INDEX );
 	}
 
 	public void SetSalesPriceInSalesUOMCurrency( string value )
@@ -3732,7 +3732,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceInSalesUOMCurrencyDescription()
 	{
-		return (string)getStringValue( SALESPRICEINSALESUOMCURRENCYDESCRIPTION_INDEX );
+		return getStringValue( SALESPRICEINSALESUOMCURRENCYDESCRIPTION_INDEX );
 	}
 
 	public void SetSalesPriceInSalesUOMCurrencyDescription( string value )
@@ -3752,7 +3752,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceInSalesUOMUOM()
 	{
-		return (string)getStringValue( SALESPRICEINSALESUOMUOM_INDEX );
+		return getStringValue( SALESPRICEINSALESUOMUOM_INDEX );
 	}
 
 	public void SetSalesPriceInSalesUOMUOM( string value )
@@ -3812,7 +3812,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesPriceUOM()
 	{
-		return (string)getStringValue( SALESPRICEUOM_INDEX );
+		return getStringValue( SALESPRICEUOM_INDEX );
 	}
 
 	public void SetSalesPriceUOM( string value )
@@ -3872,7 +3872,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesRebateGroup()
 	{
-		return (string)getStringValue( SALESREBATEGROUP_INDEX );
+		return getStringValue( SALESREBATEGROUP_INDEX );
 	}
 
 	public void SetSalesRebateGroup( string value )
@@ -3892,7 +3892,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesRebateGroupDescription()
 	{
-		return (string)getStringValue( SALESREBATEGROUPDESCRIPTION_INDEX );
+		return getStringValue( SALESREBATEGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetSalesRebateGroupDescription( string value )
@@ -3912,7 +3912,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesSearchKey()
 	{
-		return (string)getStringValue( SALESSEARCHKEY_INDEX );
+		return getStringValue( SALESSEARCHKEY_INDEX );
 	}
 
 	public void SetSalesSearchKey( string value )
@@ -3932,7 +3932,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSalesUOM()
 	{
-		return (string)getStringValue( SALESUOM_INDEX );
+		return getStringValue( SALESUOM_INDEX );
 	}
 
 	public void SetSalesUOM( string value )
@@ -3952,7 +3952,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSelectionCode()
 	{
-		return (string)getStringValue( SELECTIONCODE_INDEX );
+		return getStringValue( SELECTIONCODE_INDEX );
 	}
 
 	public void SetSelectionCode( string value )
@@ -3972,7 +3972,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSelectionCodeDescription()
 	{
-		return (string)getStringValue( SELECTIONCODEDESCRIPTION_INDEX );
+		return getStringValue( SELECTIONCODEDESCRIPTION_INDEX );
 	}
 
 	public void SetSelectionCodeDescription( string value )
@@ -3992,7 +3992,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialControlIndicator()
 	{
-		return (string)getStringValue( SERIALCONTROLINDICATOR_INDEX );
+		return getStringValue( SERIALCONTROLINDICATOR_INDEX );
 	}
 
 	public void SetSerialControlIndicator( string value )
@@ -4012,7 +4012,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialInInventoryIndicator()
 	{
-		return (string)getStringValue( SERIALININVENTORYINDICATOR_INDEX );
+		return getStringValue( SERIALININVENTORYINDICATOR_INDEX );
 	}
 
 	public void SetSerialInInventoryIndicator( string value )
@@ -4032,7 +4032,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialIssueInServiceIndicator()
 	{
-		return (string)getStringValue( SERIALISSUEINSERVICEINDICATOR_INDEX );
+		return getStringValue( SERIALISSUEINSERVICEINDICATOR_INDEX );
 	}
 
 	public void SetSerialIssueInServiceIndicator( string value )
@@ -4052,7 +4052,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialNumberEntryDuringAsBuiltIndicator()
 	{
-		return (string)getStringValue( SERIALNUMBERENTRYDURINGASBUILTINDICATOR_INDEX );
+		return getStringValue( SERIALNUMBERENTRYDURINGASBUILTINDICATOR_INDEX );
 	}
 
 	public void SetSerialNumberEntryDuringAsBuiltIndicator( string value )
@@ -4072,7 +4072,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialNumberEntryDuringReceiptIndicator()
 	{
-		return (string)getStringValue( SERIALNUMBERENTRYDURINGRECEIPTINDICATOR_INDEX );
+		return getStringValue( SERIALNUMBERENTRYDURINGRECEIPTINDICATOR_INDEX );
 	}
 
 	public void SetSerialNumberEntryDuringReceiptIndicator( string value )
@@ -4092,7 +4092,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSerialTrackingIndicator()
 	{
-		return (string)getStringValue( SERIALTRACKINGINDICATOR_INDEX );
+		return getStringValue( SERIALTRACKINGINDICATOR_INDEX );
 	}
 
 	public void SetSerialTrackingIndicator( string value )
@@ -4112,7 +4112,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceDepartment()
 	{
-		return (string)getStringValue( SERVICEDEPARTMENT_INDEX );
+		return getStringValue( SERVICEDEPARTMENT_INDEX );
 	}
 
 	public void SetServiceDepartment( string value )
@@ -4132,7 +4132,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceDepartmentDescription()
 	{
-		return (string)getStringValue( SERVICEDEPARTMENTDESCRIPTION_INDEX );
+		return getStringValue( SERVICEDEPARTMENTDESCRIPTION_INDEX );
 	}
 
 	public void SetServiceDepartmentDescription( string value )
@@ -4152,7 +4152,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceItemGroup()
 	{
-		return (string)getStringValue( SERVICEITEMGROUP_INDEX );
+		return getStringValue( SERVICEITEMGROUP_INDEX );
 	}
 
 	public void SetServiceItemGroup( string value )
@@ -4172,7 +4172,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceItemGroupDescription()
 	{
-		return (string)getStringValue( SERVICEITEMGROUPDESCRIPTION_INDEX );
+		return getStringValue( SERVICEITEMGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetServiceItemGroupDescription( string value )
@@ -4192,7 +4192,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceItemIndicator()
 	{
-		return (string)getStringValue( SERVICEITEMINDICATOR_INDEX );
+		return getStringValue( SERVICEITEMINDICATOR_INDEX );
 	}
 
 	public void SetServiceItemIndicator( string value )
@@ -4212,7 +4212,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceKitType()
 	{
-		return (string)getStringValue( SERVICEKITTYPE_INDEX );
+		return getStringValue( SERVICEKITTYPE_INDEX );
 	}
 
 	public void SetServiceKitType( string value )
@@ -4232,7 +4232,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceKitTypeDescription()
 	{
-		return (string)getStringValue( SERVICEKITTYPEDESCRIPTION_INDEX );
+		return getStringValue( SERVICEKITTYPEDESCRIPTION_INDEX );
 	}
 
 	public void SetServiceKitTypeDescription( string value )
@@ -4252,7 +4252,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceSalesPriceCurrency()
 	{
-		return (string)getStringValue( SERVICESALESPRICECURRENCY_INDEX );
+		return getStringValue( SERVICESALESPRICECURRENCY_INDEX );
 	}
 
 	public void SetServiceSalesPriceCurrency( string value )
@@ -4272,7 +4272,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceSalesPriceCurrencyDescription()
 	{
-		return (string)getStringValue( SERVICESALESPRICECURRENCYDESCRIPTION_INDEX );
+		return getStringValue( SERVICESALESPRICECURRENCYDESCRIPTION_INDEX );
 	}
 
 	public void SetServiceSalesPriceCurrencyDescription( string value )
@@ -4292,7 +4292,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceSalesPriceUOM()
 	{
-		return (string)getStringValue( SERVICESALESPRICEUOM_INDEX );
+		return getStringValue( SERVICESALESPRICEUOM_INDEX );
 	}
 
 	public void SetServiceSalesPriceUOM( string value )
@@ -4332,7 +4332,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceSearchKey()
 	{
-		return (string)getStringValue( SERVICESEARCHKEY_INDEX );
+		return getStringValue( SERVICESEARCHKEY_INDEX );
 	}
 
 	public void SetServiceSearchKey( string value )
@@ -4352,7 +4352,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceUOM()
 	{
-		return (string)getStringValue( SERVICEUOM_INDEX );
+		return getStringValue( SERVICEUOM_INDEX );
 	}
 
 	public void SetServiceUOM( string value )
@@ -4372,7 +4372,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetServiceUOMDescription()
 	{
-		return (string)getStringValue( SERVICEUOMDESCRIPTION_INDEX );
+		return getStringValue( SERVICEUOMDESCRIPTION_INDEX );
 	}
 
 	public void SetServiceUOMDescription( string value )
@@ -4392,7 +4392,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetShelfLife()
 	{
-		return (string)getStringValue( SHELFLIFE_INDEX );
+		return getStringValue( SHELFLIFE_INDEX );
 	}
 
 	public void SetShelfLife( string value )
@@ -4412,7 +4412,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSize()
 	{
-		return (string)getStringValue( SIZE_INDEX );
+		return getStringValue( SIZE_INDEX );
 	}
 
 	public void SetSize( string value )
@@ -4432,7 +4432,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public byte GetStackFactor()
 	{
-		return (byte)getByteValue( STACKFACTOR_INDEX );
+		return getByteValue( STACKFACTOR_INDEX );
 	}
 
 	public void SetStackFactor( byte value )
@@ -4452,7 +4452,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetStandard()
 	{
-		return (string)getStringValue( STANDARD_INDEX );
+		return getStringValue( STANDARD_INDEX );
 	}
 
 	public void SetStandard( string value )
@@ -4472,7 +4472,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSubcontractor()
 	{
-		return (string)getStringValue( SUBCONTRACTOR_INDEX );
+		return getStringValue( SUBCONTRACTOR_INDEX );
 	}
 
 	public void SetSubcontractor( string value )
@@ -4492,7 +4492,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSubcontractorDescription()
 	{
-		return (string)getStringValue( SUBCONTRACTORDESCRIPTION_INDEX );
+		return getStringValue( SUBCONTRACTORDESCRIPTION_INDEX );
 	}
 
 	public void SetSubcontractorDescription( string value )
@@ -4512,7 +4512,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSuggestedRetailPriceCurrency()
 	{
-		return (string)getStringValue( SUGGESTEDRETAILPRICECURRENCY_INDEX );
+		return getStringValue( SUGGESTEDRETAILPRICECURRENCY_INDEX );
 	}
 
 	public void SetSuggestedRetailPriceCurrency( string value )
@@ -4532,7 +4532,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSuggestedRetailPriceCurrencyDescription()
 	{
-		return (string)getStringValue( SUGGESTEDRETAILPRICECURRENCYDESCRIPTION_INDEX );
+		return getStringValue( SUGGESTEDRETAILPRICECURRENCYDESCRIPTION_INDEX );
 	}
 
 	public void SetSuggestedRetailPriceCurrencyDescription( string value )
@@ -4552,7 +4552,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetSuggestedRetailPriceUOM()
 	{
-		return (string)getStringValue( SUGGESTEDRETAILPRICEUOM_INDEX );
+		return getStringValue( SUGGESTEDRETAILPRICEUOM_INDEX );
 	}
 
 	public void SetSuggestedRetailPriceUOM( string value )
@@ -4592,7 +4592,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetTaxCode()
 	{
-		return (string)getStringValue( TAXCODE_INDEX );
+		return getStringValue( TAXCODE_INDEX );
 	}
 
 	public void SetTaxCode( string value )
@@ -4612,7 +4612,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetTransportMeansGroup()
 	{
-		return (string)getStringValue( TRANSPORTMEANSGROUP_INDEX );
+		return getStringValue( TRANSPORTMEANSGROUP_INDEX );
 	}
 
 	public void SetTransportMeansGroup( string value )
@@ -4632,7 +4632,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetTransportMeansGroupDescription()
 	{
-		return (string)getStringValue( TRANSPORTMEANSGROUPDESCRIPTION_INDEX );
+		return getStringValue( TRANSPORTMEANSGROUPDESCRIPTION_INDEX );
 	}
 
 	public void SetTransportMeansGroupDescription( string value )
@@ -4652,7 +4652,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetTransportType()
 	{
-		return (string)getStringValue( TRANSPORTTYPE_INDEX );
+		return getStringValue( TRANSPORTTYPE_INDEX );
 	}
 
 	public void SetTransportType( string value )
@@ -4672,7 +4672,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetTransportTypeDescription()
 	{
-		return (string)getStringValue( TRANSPORTTYPEDESCRIPTION_INDEX );
+		return getStringValue( TRANSPORTTYPEDESCRIPTION_INDEX );
 	}
 
 	public void SetTransportTypeDescription( string value )
@@ -4692,7 +4692,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetWarranty()
 	{
-		return (string)getStringValue( WARRANTY_INDEX );
+		return getStringValue( WARRANTY_INDEX );
 	}
 
 	public void SetWarranty( string value )
@@ -4712,7 +4712,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetWarrantyDescription()
 	{
-		return (string)getStringValue( WARRANTYDESCRIPTION_INDEX );
+		return getStringValue( WARRANTYDESCRIPTION_INDEX );
 	}
 
 	public void SetWarrantyDescription( string value )
@@ -4732,7 +4732,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetWeightUOM()
 	{
-		return (string)getStringValue( WEIGHTUOM_INDEX );
+		return getStringValue( WEIGHTUOM_INDEX );
 	}
 
 	public void SetWeightUOM( string value )
@@ -4772,7 +4772,7 @@ public class Item_v3 : BusinessDataEntity
 
 	public string GetWidthUOM()
 	{
-		return (string)getStringValue( WIDTHUOM_INDEX );
+		return getStringValue( WIDTHUOM_INDEX );
 	}
 
 	public void SetWidthUOM( string value )
