@@ -639,7 +639,7 @@ public class Location:BusinessDataEntity
       {
          return s_metaData[ItemIndex][ProperyIndex];
       }
-      catch (System.Exception e)
+      catch (System.Exception)
       {
       }
       return null;
@@ -922,7 +922,7 @@ public class Feature:BusinessDataEntity
       {
          return s_metaData[ItemIndex][ProperyIndex];
       }
-      catch (System.Exception e)
+      catch (System.Exception)
       {
       }
       return null;
@@ -1103,7 +1103,7 @@ public class FeatureValue:BusinessDataEntity
       {
          return s_metaData[ItemIndex][ProperyIndex];
       }
-      catch (System.Exception e)
+      catch (System.Exception)
       {
       }
       return null;
